@@ -1,6 +1,34 @@
 namespace GARRAVIK.WS_GARRAVIK {
     using System.Xml.Serialization;
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2556.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="GARRAVIKSoap", Namespace="http://tempuri.org/")]
+    public partial class GARRAVIK : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public GARRAVIK() {
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["GARRAVIK_WS_GARRAVIK_GARRAVIK"];
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ConsultaResp_EnvioASunat_WS", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ConsultaResp_EnvioASunat_WS(ref FAC_CABECERA[] lst, string codCliente, string tipo) {
+            object[] results = this.Invoke("ConsultaResp_EnvioASunat_WS", new object[] {
+                        lst,
+                        codCliente,
+                        tipo});
+            lst = ((FAC_CABECERA[])(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ActualizarFlag_RespWS", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void ActualizarFlag_RespWS(FAC_CABECERA[] lst, string codCliente) {
+            this.Invoke("ActualizarFlag_RespWS", new object[] {
+                        lst,
+                        codCliente});
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
