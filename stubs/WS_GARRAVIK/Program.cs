@@ -3,7 +3,7 @@
 using SoapCore;
 using WS_GARRAVIK;
 
-var builder = WebApplication.CreateBuilder(args);
+var builder = WebApplication.CreateBuilder(args[1..]);
 builder.Services.AddSingleton(new PortalGARRAVIK(args[0]));
 builder.Services.AddSoapCore();
 var app = builder.Build();
