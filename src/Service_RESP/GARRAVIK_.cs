@@ -71,6 +71,8 @@ namespace GARRAVIK
                     if (dato.Equals(sHoraActual))
                     {
                         DBTimer.Stop();
+                        try
+                        {
                         ClsLog.Debug("Iniciando..");
                         oConsulta.ConsultaClientesPortal_BL(ref oData);
                         ClsLog.Debug("CANT. CLIENTES " + Convert.ToString(oData.Rows.Count));
@@ -133,8 +135,12 @@ namespace GARRAVIK
                                 }
                             }
                         }
-                        Thread.Sleep(6000);
-                        DBTimer.Start();
+                        }
+                        finally
+                        {
+                            Thread.Sleep(6000);
+                            DBTimer.Start();
+                        }
 
                     }
                 }
@@ -142,6 +148,8 @@ namespace GARRAVIK
             else
             {
                 DBTimer.Stop();
+                try
+                {
                 ClsLog.Debug("Iniciando..");
                 oConsulta.ConsultaClientesPortal_BL(ref oData);
                 ClsLog.Debug("CANT. CLIENTES " + Convert.ToString(oData.Rows.Count));
@@ -204,8 +212,12 @@ namespace GARRAVIK
                         }
                     }
                 }
-                Thread.Sleep(6000);
-                DBTimer.Start();
+                }
+                finally
+                {
+                    Thread.Sleep(6000);
+                    DBTimer.Start();
+                }
             }          
         }
 

@@ -85,6 +85,28 @@ INSERT INTO FAC_CABECERA (NUM_CPE) VALUES ('1'), ('2'), ('3');";
             Assert.Equal("", Estado("3"));
         }
 
+        [Fact]
+        public void UnaPasadaQueNoPuedeEscribirElLogNoDetieneLasSiguientes()
+        {
+            CrearBD();
+            Process oServicio = IniciarServicio("http://127.0.0.1:5089/GARRAVIK.asmx");
+            try
+            {
+                EsperarLog(oServicio, " Iniciando..", 1);
+                /*la pasada siguiente (unos 7 s después) encuentra una carpeta en lugar del log*/
+                Thread.Sleep(3000);
+                File.Delete(sLog);
+                Directory.CreateDirectory(sLog);
+                Thread.Sleep(9000);
+                Directory.Delete(sLog);
+                EsperarLog(oServicio, " Iniciando..", 1);
+            }
+            finally
+            {
+                oServicio.Kill();
+            }
+        }
+
         static string BuscarRaiz(string sRuta)
         {
             while (!File.Exists(Path.Combine(sRuta, "GARRAVIK.sln")))
