@@ -65,7 +65,7 @@ namespace GARRAVIK
 
             if (sProgramacion.Trim().Length > 0)
             {
-                string[] varProgramacion = sProgramacion.Split(Convert.ToChar(";"));
+                string[] varProgramacion = sProgramacion.Split(';');
                 foreach (string dato in varProgramacion)
                 {
                     if (dato.Equals(sHoraActual))
@@ -82,9 +82,7 @@ namespace GARRAVIK
                             {
                                 ClsLog.Debug("COD CLIENTE: " + dr["COD_CLIENTE"].ToString());
                                 oWS_InvocarServicio = new WS_GARRAVIK.GARRAVIK();
-                                List<global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA> oListItemWsCab = new List<global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA>();
-                                oListItemWsCab.ToArray();
-                                arrCabecera = oListItemWsCab.ToArray();
+                                arrCabecera = new global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA[0];
 
                                 try
                                 {
@@ -159,9 +157,7 @@ namespace GARRAVIK
                     {
                         ClsLog.Debug("COD CLIENTE: " + dr["COD_CLIENTE"].ToString());
                         oWS_InvocarServicio = new WS_GARRAVIK.GARRAVIK();
-                        List<global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA> oListItemWsCab = new List<global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA>();
-                        oListItemWsCab.ToArray();
-                        arrCabecera = oListItemWsCab.ToArray();
+                        arrCabecera = new global::GARRAVIK.WS_GARRAVIK.FAC_CABECERA[0];
 
                         try
                         {
