@@ -46,14 +46,14 @@ namespace GARRAVIK
                 DBTimer = new System.Timers.Timer((int)(double.Parse(sIntervalo) * 1000));
             }
             DBTimer.Enabled = true;
-            DBTimer.Elapsed += new System.Timers.ElapsedEventHandler(ProcesoUpgrateEstadosSunat);
+            DBTimer.Elapsed += new System.Timers.ElapsedEventHandler(ProcesoUpdateEstadosSunat);
         }
         protected override void OnStop()
         {
 
         }
 
-        private void ProcesoUpgrateEstadosSunat(object source, ElapsedEventArgs e)
+        private void ProcesoUpdateEstadosSunat(object source, ElapsedEventArgs e)
         {
             List<FAC_CABECERA> lstDocAsoc = new List<FAC_CABECERA>();            
             global::GARRAVIK.WS_GARRAVIK.GARRAVIK oWS_InvocarServicio;
